@@ -1,5 +1,3 @@
-using Valve.VR;
-
 namespace Valve.VR {
 
     /// <summary>
